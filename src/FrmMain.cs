@@ -96,11 +96,13 @@ namespace DSOFileLord
             //ListView初始化
             initListView();
 
-            // Created after initListView because it needs the image lists made there. Items are
-            // built only after Load, so buildListViewItem can rely on it.
+            // Created after initListView because it needs the image lists made there. Virtual mode
+            // is switched on only after it, because Mono builds the items at that moment (a list
+            // given at start is already in the table), so buildListViewItem can rely on it.
             this._iconImageProvider = new IconImageProvider(
                     this.lvFiles.SmallImageList, this.lvFiles.LargeImageList
                 );
+            lvFiles.VirtualMode = true;
         }
 
         private void initListView()
@@ -122,7 +124,6 @@ namespace DSOFileLord
             lvFiles.Columns.Add(new ColumnHeader() { Name = "Path", Text = "文件位置", Width = 300 });
             lvFiles.Columns.Add(new ColumnHeader() { Name = "Status", Text = "状态", Width = 300 });
 
-            lvFiles.VirtualMode = true;
             lvFiles.ColumnClick += LvFiles_ColumnClick;
             lvFiles.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listView_RetrieveVirtualItem);
 
@@ -295,7 +296,7 @@ namespace DSOFileLord
                     dataRow["Path"] = path;
                     dataRow["Status"] = File.Exists(path) ? "" : "找不到文件";
 
-                    list.Add(path.ToLower());
+                    list.Add(path.ToLower().Trim());
 
                     // A missing file is still listed; its status is set only here and is not
                     // rechecked later.
