@@ -36,9 +36,9 @@ namespace DSOFileLord
             this.选择目录ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.目录嵌套ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
-            this.保存SToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.打开OToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.新建NToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mFile_Export = new System.Windows.Forms.ToolStripMenuItem();
+            this.mFile_Import = new System.Windows.Forms.ToolStripMenuItem();
+            this.mFile_ClearList = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.mFile_Exit = new System.Windows.Forms.ToolStripMenuItem();
             this.mEdit = new System.Windows.Forms.ToolStripMenuItem();
@@ -100,9 +100,9 @@ namespace DSOFileLord
             this.选择目录ToolStripMenuItem,
             this.目录嵌套ToolStripMenuItem,
             this.toolStripMenuItem2,
-            this.保存SToolStripMenuItem,
-            this.打开OToolStripMenuItem,
-            this.新建NToolStripMenuItem,
+            this.mFile_Export,
+            this.mFile_Import,
+            this.mFile_ClearList,
             this.toolStripSeparator2,
             this.mFile_Exit});
             this.mFile.Name = "mFile";
@@ -138,32 +138,32 @@ namespace DSOFileLord
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(177, 6);
             // 
-            // 保存SToolStripMenuItem
+            // mFile_Export
             // 
-            this.保存SToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("保存SToolStripMenuItem.Image")));
-            this.保存SToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.保存SToolStripMenuItem.Name = "保存SToolStripMenuItem";
-            this.保存SToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.保存SToolStripMenuItem.Text = "导出列表";
-            this.保存SToolStripMenuItem.Click += new System.EventHandler(this.btnExport_Click);
+            this.mFile_Export.Image = ((System.Drawing.Image)(resources.GetObject("mFile_Export.Image")));
+            this.mFile_Export.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.mFile_Export.Name = "mFile_Export";
+            this.mFile_Export.Size = new System.Drawing.Size(180, 22);
+            this.mFile_Export.Text = "导出列表";
+            this.mFile_Export.Click += new System.EventHandler(this.btnExport_Click);
             // 
-            // 打开OToolStripMenuItem
+            // mFile_Import
             // 
-            this.打开OToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("打开OToolStripMenuItem.Image")));
-            this.打开OToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.打开OToolStripMenuItem.Name = "打开OToolStripMenuItem";
-            this.打开OToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.打开OToolStripMenuItem.Text = "导入列表";
-            this.打开OToolStripMenuItem.Click += new System.EventHandler(this.btnImport_Click);
+            this.mFile_Import.Image = ((System.Drawing.Image)(resources.GetObject("mFile_Import.Image")));
+            this.mFile_Import.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.mFile_Import.Name = "mFile_Import";
+            this.mFile_Import.Size = new System.Drawing.Size(180, 22);
+            this.mFile_Import.Text = "导入列表";
+            this.mFile_Import.Click += new System.EventHandler(this.btnImport_Click);
             // 
-            // 新建NToolStripMenuItem
+            // mFile_ClearList
             // 
-            this.新建NToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("新建NToolStripMenuItem.Image")));
-            this.新建NToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.新建NToolStripMenuItem.Name = "新建NToolStripMenuItem";
-            this.新建NToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.新建NToolStripMenuItem.Text = "清空列表";
-            this.新建NToolStripMenuItem.Click += new System.EventHandler(this.btnClearList_Click);
+            this.mFile_ClearList.Image = ((System.Drawing.Image)(resources.GetObject("mFile_ClearList.Image")));
+            this.mFile_ClearList.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.mFile_ClearList.Name = "mFile_ClearList";
+            this.mFile_ClearList.Size = new System.Drawing.Size(180, 22);
+            this.mFile_ClearList.Text = "清空列表";
+            this.mFile_ClearList.Click += new System.EventHandler(this.btnClearList_Click);
             // 
             // toolStripSeparator2
             // 
@@ -504,9 +504,9 @@ namespace DSOFileLord
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mFile;
-        private System.Windows.Forms.ToolStripMenuItem 新建NToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 打开OToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 保存SToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mFile_ClearList;
+        private System.Windows.Forms.ToolStripMenuItem mFile_Import;
+        private System.Windows.Forms.ToolStripMenuItem mFile_Export;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem mFile_Exit;
         private System.Windows.Forms.ToolStripMenuItem mEdit;
