@@ -88,7 +88,7 @@ namespace DSOFileLord
                 //注册控件
                 if (!Lord.Register())
                 {
-                    MessageBox.Show($"控件注册失败，请联系客服处理！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("控件注册失败，请联系客服处理！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
@@ -125,7 +125,7 @@ namespace DSOFileLord
             lvFiles.Columns.Add(new ColumnHeader() { Name = "Status", Text = "状态", Width = 300 });
 
             lvFiles.ColumnClick += LvFiles_ColumnClick;
-            lvFiles.RetrieveVirtualItem += new RetrieveVirtualItemEventHandler(listView_RetrieveVirtualItem);
+            lvFiles.RetrieveVirtualItem += listView_RetrieveVirtualItem;
 
             lvFiles.AllowDrop = true;
             lvFiles.DragEnter += LvFiles_DragEnter;
@@ -273,11 +273,11 @@ namespace DSOFileLord
             //汇总相同的路径
             var list = new List<string>();
 
-            foreach (var dataRow in _dataTable.Rows)
+            foreach (DataRow dataRow in _dataTable.Rows)
             {
                 // The key column already holds the lower-cased, trimmed path, so membership tests
                 // below must lower-case and trim the incoming path the same way.
-                var fullFileName = (string)((DataRow)dataRow)["fullfilename"];//统一小写
+                var fullFileName = (string)dataRow["fullfilename"];//统一小写
 
                 list.Add(fullFileName);
             }
@@ -306,7 +306,7 @@ namespace DSOFileLord
 
             this.lvFiles.VirtualListSize = _dataTable.Rows.Count;
             this.lvFiles.Invalidate();
-            this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+            this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
         }
 
         private void btnOpenFiles_Click(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace DSOFileLord
                     this.lvFiles.VirtualListSize = this._dataTable.Rows.Count;
                     this.lvFiles.Invalidate();
 
-                    this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+                    this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
                 }
             }
             catch (Exception ex)
@@ -363,7 +363,7 @@ namespace DSOFileLord
                     this.lvFiles.VirtualListSize = this._dataTable.Rows.Count;
                     this.lvFiles.Invalidate();
 
-                    this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+                    this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
                 }
             }
             catch (Exception ex)
@@ -396,7 +396,7 @@ namespace DSOFileLord
                     this.lvFiles.VirtualListSize = this._dataTable.Rows.Count;
                     this.lvFiles.Invalidate();
 
-                    this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+                    this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
                 }
             }
             catch (Exception ex)
@@ -446,7 +446,7 @@ namespace DSOFileLord
                 this.lvFiles.Invalidate();
             }
             // Updated even on cancel, since the restore form may have changed rows before closing.
-            this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+            this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
         }
 
         private void btnClearBackup_Click(object sender, EventArgs e)
@@ -473,18 +473,18 @@ namespace DSOFileLord
             try
             {
                 var sb = new StringBuilder();
-                foreach (var dataRow in this._dataTable.Rows)
+                foreach (DataRow dataRow in this._dataTable.Rows)
                 {
                     // Exports the original-case path, not the lower-cased key.
-                    var fullFileName = (string)((DataRow)dataRow)["FullFileName"];
+                    var fullFileName = (string)dataRow["FullFileName"];
 
                     sb.AppendLine(fullFileName);
                 }
                 // Trim drops the final line break. Import skips blank lines, so a list survives a
                 // round trip unchanged.
-                File.WriteAllText(saveFileDialog.FileName, sb.ToString().Trim(), Encoding.GetEncoding("utf-8"));
+                File.WriteAllText(saveFileDialog.FileName, sb.ToString().Trim(), Encoding.UTF8);
 
-                MessageBox.Show($"导出成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("导出成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {
@@ -527,7 +527,7 @@ namespace DSOFileLord
 
         private void cMenu_Delete_Click(object sender, EventArgs e)
         {
-            var dgr = MessageBox.Show($"确定从列表中移除选中的文件？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            var dgr = MessageBox.Show("确定从列表中移除选中的文件？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dgr != DialogResult.Yes) return;
 
             var list = new List<DataRow>();
@@ -548,7 +548,7 @@ namespace DSOFileLord
             this.lvFiles.VirtualListSize = this._dataTable.Rows.Count;
             this.lvFiles.Invalidate();
 
-            this.labelMsg.Text = $"{this._dataTable.Rows.Count.ToString()} 个对象";
+            this.labelMsg.Text = $"{this._dataTable.Rows.Count} 个对象";
         }
 
         private void mFile_Exit_Click(object sender, EventArgs e)
@@ -562,7 +562,7 @@ namespace DSOFileLord
 
             this.lvFiles.VirtualListSize = 0;
             this.lvFiles.Invalidate();
-            this.labelMsg.Text = $"0 个对象";
+            this.labelMsg.Text = "0 个对象";
         }
 
         private void mHelp_Home_Click(object sender, EventArgs e)
@@ -578,7 +578,7 @@ namespace DSOFileLord
 
         private void mTool_Names_Click(object sender, EventArgs e)
         {
-            var exeName = $"文件名精灵3.exe";
+            var exeName = "文件名精灵3.exe";
             var exeFile = Path.Combine(Application.StartupPath, exeName);
             if (!File.Exists(exeFile))
             {
@@ -590,15 +590,15 @@ namespace DSOFileLord
             {
                 this.Cursor = Cursors.WaitCursor;
                 var sb = new StringBuilder();
-                foreach (var dataRow in this._dataTable.Rows)
+                foreach (DataRow dataRow in this._dataTable.Rows)
                 {
-                    var fullFileName = (string)((DataRow)dataRow)["FullFileName"];
+                    var fullFileName = (string)dataRow["FullFileName"];
 
                     sb.AppendLine(fullFileName);
                 }
                 // The list goes to a fixed name in the program folder and is overwritten on every
                 // call.
-                File.WriteAllText(Path.Combine(Application.StartupPath, "temp.jl"), sb.ToString().Trim(), Encoding.GetEncoding("utf-8"));
+                File.WriteAllText(Path.Combine(Application.StartupPath, "temp.jl"), sb.ToString().Trim(), Encoding.UTF8);
 
 
                 var process = new Process();
@@ -606,7 +606,7 @@ namespace DSOFileLord
                 process.StartInfo.FileName = exeFile;
                 // Only the bare file name is passed. The constructor taking a file name resolves
                 // such a name against Application.StartupPath.
-                process.StartInfo.Arguments = $"temp.jl";
+                process.StartInfo.Arguments = "temp.jl";
                 process.Start();
             }
             catch (Exception ex)
@@ -621,7 +621,7 @@ namespace DSOFileLord
 
         private void mTool_Folders_Click(object sender, EventArgs e)
         {
-            var exeName = $"文件夹精灵3.exe";
+            var exeName = "文件夹精灵3.exe";
             var exeFile = Path.Combine(Application.StartupPath, exeName);
             if (!File.Exists(exeFile))
             {
