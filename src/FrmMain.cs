@@ -125,7 +125,7 @@ namespace DSOFileLord
             lvFiles.Columns.Add(new ColumnHeader() { Name = "Status", Text = "状态", Width = 300 });
 
             lvFiles.ColumnClick += LvFiles_ColumnClick;
-            lvFiles.RetrieveVirtualItem += listView_RetrieveVirtualItem;
+            lvFiles.RetrieveVirtualItem += LvFiles_RetrieveVirtualItem;
 
             lvFiles.AllowDrop = true;
             lvFiles.DragEnter += LvFiles_DragEnter;
@@ -175,7 +175,7 @@ namespace DSOFileLord
             this.lvFiles.Invalidate();
         }
 
-        private void listView_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
+        private void LvFiles_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
             // In virtual mode e.Item must always be set, or the ListView throws. An empty table
             // still returns a blank item.
@@ -518,9 +518,9 @@ namespace DSOFileLord
             if (this.lvFiles.SelectedIndices.Count == 0) return;
             // Reading Items in virtual mode raises RetrieveVirtualItem, which returns a newly
             // built item whose Tag holds the row. Only the first selected row is used.
-            var datarow = (DataRow)this.lvFiles.Items[this.lvFiles.SelectedIndices[0]].Tag;
+            var dataRow = (DataRow)this.lvFiles.Items[this.lvFiles.SelectedIndices[0]].Tag;
 
-            var fileName = (string)datarow["Path"];
+            var fileName = (string)dataRow["Path"];
             // "/select," makes Explorer open the parent folder with the file highlighted.
             Process.Start("explorer.exe", "/select," + fileName);
         }
@@ -536,13 +536,13 @@ namespace DSOFileLord
             // selected indices would point at other rows.
             foreach (int index in this.lvFiles.SelectedIndices)
             {
-                var datarow = (DataRow)this.lvFiles.Items[index].Tag;
-                list.Add(datarow);
+                var dataRow = (DataRow)this.lvFiles.Items[index].Tag;
+                list.Add(dataRow);
             }
 
-            foreach (var datarow in list)
+            foreach (var dataRow in list)
             {
-                _dataTable.Rows.Remove(datarow);
+                _dataTable.Rows.Remove(dataRow);
             }
 
             this.lvFiles.VirtualListSize = this._dataTable.Rows.Count;
