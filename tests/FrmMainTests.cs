@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DSOFileLord.Tests
 {
-    /// <summary>One test a job of the main window, through its own controls and handlers.</summary>
+    /// <summary>One test for each command of the main window, through its own controls and handlers.</summary>
     public class FrmMainTests : IDisposable
     {
         private readonly TempDir _dir = new TempDir();

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DSOFileLord.Tests
 {
-    /// <summary>The rules and error paths that the jobs rest on.</summary>
+    /// <summary>The rules and error paths that the commands rest on.</summary>
     public class RulesTests : IDisposable
     {
         private readonly TempDir _dir = new TempDir();
